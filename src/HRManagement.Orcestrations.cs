@@ -26,6 +26,18 @@ namespace HRManagement.Orcestrations {
     }
     
     /// <summary>
+    /// The one part of the Employee message: holds one document, checked against EmployeeSchema when
+    /// it is loaded.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public sealed class __HRManagement_Orcestrations_EmployeeSchema__ : Microsoft.XLANGs.Core.Part {
+        
+        public __HRManagement_Orcestrations_EmployeeSchema__(Microsoft.BizTalk.XLANGs.BTXEngine.BTXMessage msg, string name, int index) : 
+                base(new HRManagement.Orcestrations.EmployeeSchema()) {
+        }
+    }
+    
+    /// <summary>
     /// Empty module placeholder, excluded from BPEL export.
     /// </summary>
     [Microsoft.XLANGs.BaseTypes.BPELExportableAttribute(false)]
