@@ -4,7 +4,7 @@ namespace HRManagement.Orcestrations {
     /// <summary>
     /// The same access value is also kept in __access below, so the two should be changed together.
     /// </summary>
-    [global::Microsoft.XLANGs.BaseTypes.PortTypeAttribute(((global::Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1)), "")]
+    [global::Microsoft.XLANGs.BaseTypes.PortTypeAttribute(global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, "")]
     [global::System.SerializableAttribute()]
     [global::Microsoft.XLANGs.BaseTypes.PortTypeOperation("recieveEmployee", new System.Type[] {typeof(__messagetype_HRManagement_Orcestrations_EmployeeSchema)}, new string[] {})]
     public sealed class rcvEmplyeePortType : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase {
@@ -39,6 +39,6 @@ namespace HRManagement.Orcestrations {
         // one named in the PortTypeOperation attribute.
         public static global::Microsoft.XLANGs.Core.OperationInfo recieveEmployee = new global::Microsoft.XLANGs.Core.OperationInfo(@"recieveEmployee", global::System.Web.Services.Description.OperationFlow.OneWay, typeof(rcvEmplyeePortType), typeof(__messagetype_HRManagement_Orcestrations_EmployeeSchema), null, new System.Type[0], new string[] {});
         
-        public static readonly global::Microsoft.XLANGs.BaseTypes.EXLangSAccess __access = ((global::Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1));
+        public static readonly global::Microsoft.XLANGs.BaseTypes.EXLangSAccess __access = global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic;
     }
 }

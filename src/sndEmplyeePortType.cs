@@ -1,7 +1,7 @@
 namespace HRManagement.Orcestrations {
     
     
-    [global::Microsoft.XLANGs.BaseTypes.PortTypeAttribute(((global::Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1)), "")]
+    [global::Microsoft.XLANGs.BaseTypes.PortTypeAttribute(global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, "")]
     [global::System.SerializableAttribute()]
     [global::Microsoft.XLANGs.BaseTypes.PortTypeOperation("sendEmployee", new System.Type[] {typeof(__messagetype_HRManagement_Orcestrations_EmployeeSchema)}, new string[] {})]
     public sealed class sndEmplyeePortType : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase {
@@ -36,6 +36,6 @@ namespace HRManagement.Orcestrations {
         // port, so records pass through without mapping.
         public static global::Microsoft.XLANGs.Core.OperationInfo sendEmployee = new global::Microsoft.XLANGs.Core.OperationInfo(@"sendEmployee", global::System.Web.Services.Description.OperationFlow.OneWay, typeof(sndEmplyeePortType), typeof(__messagetype_HRManagement_Orcestrations_EmployeeSchema), null, new System.Type[0], new string[] {});
         
-        public static readonly global::Microsoft.XLANGs.BaseTypes.EXLangSAccess __access = ((global::Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1));
+        public static readonly global::Microsoft.XLANGs.BaseTypes.EXLangSAccess __access = global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic;
     }
 }
