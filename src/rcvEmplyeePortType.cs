@@ -16,13 +16,12 @@ namespace HRManagement.Orcestrations {
         
         // Copy constructor used by Clone to give back a port of the same concrete type.
         public rcvEmplyeePortType(rcvEmplyeePortType p) : 
-                base(((global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
             
         }
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            rcvEmplyeePortType _temp = new rcvEmplyeePortType(this);
-            return _temp;
+            return new rcvEmplyeePortType(this);
         }
         
         // Builds a fresh table on every read; its keys must match the operation name in the

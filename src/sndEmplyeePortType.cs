@@ -13,13 +13,12 @@ namespace HRManagement.Orcestrations {
         
         // Copy constructor used by Clone to give back a port of the same concrete type.
         public sndEmplyeePortType(sndEmplyeePortType p) : 
-                base(((global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
             
         }
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            sndEmplyeePortType _temp = new sndEmplyeePortType(this);
-            return _temp;
+            return new sndEmplyeePortType(this);
         }
         
         // Builds a fresh table on every read; its key must match the operation name in the
